@@ -52,7 +52,7 @@ namespace solnovel
         }
         private void anim_Completed(object sender, EventArgs e)
         {
-            MainFrame.Content = new Page4();
+            MainFrame.Content = new Page1();
 
             var anim = new DoubleAnimation();
             anim.From = 0; 
