@@ -129,13 +129,14 @@ namespace solnovel
                 To = 1,
                 Duration = TimeSpan.FromSeconds(0.25)
             };
-            // One timeline instance drives all four opacities, and its Completed handler is
-            // attached to that shared instance.
-            ummm.Completed += load_Completed;
+            // Each BeginAnimation makes its own clock, and every clock carries the timeline's
+            // Completed handler, so only n4's copy gets it and load_Completed runs once.
             n1.BeginAnimation(OpacityProperty, ummm);
             n2.BeginAnimation(OpacityProperty, ummm);
             n3.BeginAnimation(OpacityProperty, ummm);
-            n4.BeginAnimation(OpacityProperty, ummm);
+            var ummm2 = ummm.Clone();
+            ummm2.Completed += load_Completed;
+            n4.BeginAnimation(OpacityProperty, ummm2);
         }
         /// <summary>
         /// Third step: n4 grows from 0 to 250 px over 0.4 s. The end value matches the 250 px width

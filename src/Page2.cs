@@ -122,20 +122,22 @@ namespace solnovel
         }
 
         /// <summary>
-        /// Third stage, which fades n1 to n4 from 0 to 1 in 0.25 s with one animation object; the
-        /// Label and Rectangle opacity properties are both UIElement.OpacityProperty.
+        /// Third stage, which fades n1 to n4 from 0 to 1 in 0.25 s; the Label and Rectangle opacity
+        /// properties are both UIElement.OpacityProperty. Every clock carries its timeline's
+        /// Completed handler, so only n4's copy gets it and load_Completed runs once.
         /// </summary>
         private void anim4_Completed(object sender, EventArgs e)
         {
             var ButtonAnimation = new DoubleAnimation();
             ButtonAnimation.From = 0.0;
             ButtonAnimation.To = 1.0;
-            ButtonAnimation.Completed += load_Completed;
             ButtonAnimation.Duration = TimeSpan.FromSeconds(0.25);
             n1.BeginAnimation(Rectangle.OpacityProperty, ButtonAnimation);
             n2.BeginAnimation(Label.OpacityProperty, ButtonAnimation);
             n3.BeginAnimation(Rectangle.OpacityProperty, ButtonAnimation);
-            n4.BeginAnimation(Rectangle.OpacityProperty, ButtonAnimation);
+            var ButtonAnimation2 = ButtonAnimation.Clone();
+            ButtonAnimation2.Completed += load_Completed;
+            n4.BeginAnimation(Rectangle.OpacityProperty, ButtonAnimation2);
         }
 
         /// <summary>

@@ -119,20 +119,22 @@ namespace solnovel
         }
 
         /// <summary>
-        /// One animation object fades n1, n2, n3 and n4 from 0 to 1 over 0.25 seconds. From = 0
-        /// makes each start invisible, whatever its opacity in the markup.
+        /// Fades n1, n2, n3 and n4 from 0 to 1 over 0.25 seconds. From = 0 makes each start
+        /// invisible, whatever its opacity in the markup. Every clock carries its timeline's
+        /// Completed handler, so only n4's copy gets it and load_Completed runs once.
         /// </summary>
         private void anim4_Completed(object sender, EventArgs e)
         {
             DoubleAnimation ANIM10 = new DoubleAnimation();
             ANIM10.From = 0;
             ANIM10.To = 1;
-            ANIM10.Completed += load_Completed;
             ANIM10.Duration = TimeSpan.FromSeconds(0.25);
             n1.BeginAnimation(OpacityProperty, ANIM10);
             n2.BeginAnimation(OpacityProperty, ANIM10);
             n3.BeginAnimation(OpacityProperty, ANIM10);
-            n4.BeginAnimation(OpacityProperty, ANIM10);
+            DoubleAnimation ANIM11 = ANIM10.Clone();
+            ANIM11.Completed += load_Completed;
+            n4.BeginAnimation(OpacityProperty, ANIM11);
         }
 
         /// <summary>
