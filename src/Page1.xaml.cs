@@ -23,7 +23,7 @@ namespace solnovel
         public Page1() => InitializeComponent();
 
         /// <summary>
-        /// Both cl and j2 are wired here. It fades the whole Page, then ButtonAnimation_Completed
+        /// Both cl and j2 are wired here. It fades the whole Page, then pageFade_Completed
         /// collapses it.
         /// </summary>
         private void close(object sender, RoutedEventArgs e)
@@ -36,10 +36,10 @@ namespace solnovel
             };
             // The handler is attached before BeginAnimation, so the clock made from this timeline
             // carries it.
-            vanish.Completed += ButtonAnimation_Completed;
+            vanish.Completed += pageFade_Completed;
             BeginAnimation(OpacityProperty, vanish);
         }
-        private void ButtonAnimation_Completed(object sender, EventArgs e)
+        private void pageFade_Completed(object sender, EventArgs e)
         {
             // Collapsing hides the Page and frees its layout space; unlike the load path, nothing
             // here calls Shutdown.
@@ -57,10 +57,10 @@ namespace solnovel
                 To = 0,
                 Duration = TimeSpan.FromSeconds(0.15)
             };
-            vanish.Completed += Ba_Completed;
+            vanish.Completed += contentFade_Completed;
             contentgrid.BeginAnimation(OpacityProperty, vanish);
         }
-        private void Ba_Completed(object sender, EventArgs e)
+        private void contentFade_Completed(object sender, EventArgs e)
         {
             // Opacity 0 does not stop hit testing, so contentgrid and cl are pushed 1000 px left
             // to keep their buttons out of reach during loading.
@@ -98,7 +98,7 @@ namespace solnovel
             };
             // All four card animations last 0.1 s, so hooking only this one is enough to start the
             // next step once the card has its final size.
-            bruh2.Completed += anim4_Completed;
+            bruh2.Completed += cardShrink_Completed;
             a2.BeginAnimation(WidthProperty, bruh2);
             var load = new DoubleAnimation()
             {
@@ -121,7 +121,7 @@ namespace solnovel
         /// Second load step: n1, the Loading label n2, the track n3 and the bar n4 fade in together
         /// over 0.25 s.
         /// </summary>
-        private void anim4_Completed(object sender, EventArgs e)
+        private void cardShrink_Completed(object sender, EventArgs e)
         {
             var ummm = new DoubleAnimation()
             {
@@ -130,19 +130,19 @@ namespace solnovel
                 Duration = TimeSpan.FromSeconds(0.25)
             };
             // Each BeginAnimation makes its own clock, and every clock carries the timeline's
-            // Completed handler, so only n4's copy gets it and load_Completed runs once.
+            // Completed handler, so only n4's copy gets it and loaderFadeIn_Completed runs once.
             n1.BeginAnimation(OpacityProperty, ummm);
             n2.BeginAnimation(OpacityProperty, ummm);
             n3.BeginAnimation(OpacityProperty, ummm);
             var ummm2 = ummm.Clone();
-            ummm2.Completed += load_Completed;
+            ummm2.Completed += loaderFadeIn_Completed;
             n4.BeginAnimation(OpacityProperty, ummm2);
         }
         /// <summary>
         /// Third step: n4 grows from 0 to 250 px over 0.4 s. The end value matches the 250 px width
         /// of the track n3, so the bar ends exactly filling it.
         /// </summary>
-        private void load_Completed(object sender, EventArgs e)
+        private void loaderFadeIn_Completed(object sender, EventArgs e)
         {
             var hmh = new DoubleAnimation()
             {
@@ -150,10 +150,10 @@ namespace solnovel
                 To = 250,
                 Duration = TimeSpan.FromSeconds(0.4)
             };
-            hmh.Completed += close_Completed;
+            hmh.Completed += barFill_Completed;
             n4.BeginAnimation(WidthProperty, hmh);
         }
-        private void close_Completed(object sender, EventArgs e)
+        private void barFill_Completed(object sender, EventArgs e)
         {
             // Fourth step: n1 shrinks from 50 (the value held by the earlier grow) to 44 over 0.4
             // s.
@@ -172,11 +172,11 @@ namespace solnovel
             };
             // Only the width animation continues the chain; both dimensions share the same 0.4 s
             // duration.
-            hmh2.Completed += close23;
+            hmh2.Completed += iconShrink_Completed;
             n1.BeginAnimation(WidthProperty, hmh2);
         }
 
-        private void close23(object sender, EventArgs e)
+        private void iconShrink_Completed(object sender, EventArgs e)
         {
             var hmh3 = new DoubleAnimation()
             {
@@ -184,12 +184,12 @@ namespace solnovel
                 To = 0,
                 Duration = TimeSpan.FromSeconds(0.2)
             };
-            hmh3.Completed += close_Completed3;
+            hmh3.Completed += windowFade_Completed;
             // This fades the application's main window, not this Page, so the whole window
             // vanishes before exit.
             App.Current.MainWindow.BeginAnimation(OpacityProperty, hmh3);
         }
-        private void close_Completed3(object sender, EventArgs e)
+        private void windowFade_Completed(object sender, EventArgs e)
         {
             // The last step of load ends the process once the 0.2 s window fade has finished.
             App.Current.Shutdown();

@@ -30,7 +30,7 @@ namespace solnovel
 
         /// <summary>
         /// Click handler for both cl and j2: fades the whole page from 1 to 0 in 0.15 s and leaves
-        /// hiding it to ButtonAnimation_Completed.
+        /// hiding it to pageFade_Completed.
         /// </summary>
         private void close(object sender, RoutedEventArgs e)
         {
@@ -38,13 +38,13 @@ namespace solnovel
             ButtonAnimation.From = 1.0;
             ButtonAnimation.To = 0.0;
             ButtonAnimation.Duration = TimeSpan.FromSeconds(0.15);
-            ButtonAnimation.Completed += ButtonAnimation_Completed;
+            ButtonAnimation.Completed += pageFade_Completed;
             // From is fixed at 1.0, so a repeated click restarts the fade from fully opaque, and
             // the new animation replaces any one already running on the page's opacity.
             this.BeginAnimation(Page.OpacityProperty, ButtonAnimation);
         }
 
-        private void ButtonAnimation_Completed(object sender, EventArgs e)
+        private void pageFade_Completed(object sender, EventArgs e)
         {
             // At opacity 0 the page's buttons would still take clicks; Hidden stops hit testing
             // while the page keeps its layout space.
@@ -63,7 +63,7 @@ namespace solnovel
                 ButtonAnimation.From = 1.0;
                 ButtonAnimation.To = 0.0;
                 ButtonAnimation.Duration = TimeSpan.FromSeconds(0.15);
-                ButtonAnimation.Completed += Ba_Completed;
+                ButtonAnimation.Completed += contentFade_Completed;
                 // Only contentgrid fades, while a2, a3 and n1 to n4 are its siblings in the root
                 // grid and stay visible for the later stages.
                 contentgrid.BeginAnimation(Grid.OpacityProperty, ButtonAnimation);
@@ -72,7 +72,7 @@ namespace solnovel
         /// Second stage, which moves the transparent content aside, shrinks both frame rectangles
         /// and starts growing n1, all at once.
         /// </summary>
-        private void Ba_Completed(object sender, EventArgs e)
+        private void contentFade_Completed(object sender, EventArgs e)
         {
             // Shifts contentgrid and cl 1000 units to the left, since their controls would still
             // take clicks at opacity 0; a plain local value works because neither Margin is
@@ -103,7 +103,7 @@ namespace solnovel
             // All four frame animations last 0.1 s, so this single hook on a2's width marks the
             // end of the shrink, and the next stage begins while n1's 0.2 s growth is only halfway
             // through.
-            animGrid3.Completed += anim4_Completed;
+            animGrid3.Completed += cardShrink_Completed;
             a2.BeginAnimation(Rectangle.WidthProperty, animGrid3);
 
             var animGrid11 = new DoubleAnimation();
@@ -124,9 +124,9 @@ namespace solnovel
         /// <summary>
         /// Third stage, which fades n1 to n4 from 0 to 1 in 0.25 s; the Label and Rectangle opacity
         /// properties are both UIElement.OpacityProperty. Every clock carries its timeline's
-        /// Completed handler, so only n4's copy gets it and load_Completed runs once.
+        /// Completed handler, so only n4's copy gets it and loaderFadeIn_Completed runs once.
         /// </summary>
-        private void anim4_Completed(object sender, EventArgs e)
+        private void cardShrink_Completed(object sender, EventArgs e)
         {
             var ButtonAnimation = new DoubleAnimation();
             ButtonAnimation.From = 0.0;
@@ -136,7 +136,7 @@ namespace solnovel
             n2.BeginAnimation(Label.OpacityProperty, ButtonAnimation);
             n3.BeginAnimation(Rectangle.OpacityProperty, ButtonAnimation);
             var ButtonAnimation2 = ButtonAnimation.Clone();
-            ButtonAnimation2.Completed += load_Completed;
+            ButtonAnimation2.Completed += loaderFadeIn_Completed;
             n4.BeginAnimation(Rectangle.OpacityProperty, ButtonAnimation2);
         }
 
@@ -144,12 +144,12 @@ namespace solnovel
         /// Fourth stage, in which n4 widens from its XAML width of 0 to 250 in 0.4 s and its
         /// completion starts the fifth stage.
         /// </summary>
-        private void load_Completed (object sender, EventArgs e)
+        private void loaderFadeIn_Completed (object sender, EventArgs e)
         {
             var animGrid2 = new DoubleAnimation();
             animGrid2.From = 0.0;
             animGrid2.To = 250;
-            animGrid2.Completed += close_Completed;
+            animGrid2.Completed += barFill_Completed;
             animGrid2.Duration = TimeSpan.FromSeconds(0.4);
             n4.BeginAnimation(Rectangle.WidthProperty, animGrid2);
         }
@@ -158,7 +158,7 @@ namespace solnovel
         /// Fifth stage, which settles n1 from 50x50 down to 44x44 in 0.4 s, with From set to 50 to
         /// match where the earlier growth ended.
         /// </summary>
-        private void close_Completed (object sender, EventArgs e)
+        private void barFill_Completed (object sender, EventArgs e)
         {
             var animGrid11 = new DoubleAnimation();
             animGrid11.From = 50;
@@ -171,7 +171,7 @@ namespace solnovel
             animGrid12.To = 44;
             // Height and width both run for 0.4 s, so hooking only the width animation is enough
             // to know that both have finished.
-            animGrid12.Completed += close23;
+            animGrid12.Completed += iconShrink_Completed;
             animGrid12.Duration = TimeSpan.FromSeconds(0.4);
             n1.BeginAnimation(Rectangle.WidthProperty, animGrid12);
         }
@@ -180,17 +180,17 @@ namespace solnovel
         /// Sixth stage, which fades the application's main window itself, not just this page, from
         /// 1 to 0 in 0.2 s.
         /// </summary>
-        private void close23 (object sender, EventArgs e)
+        private void iconShrink_Completed (object sender, EventArgs e)
         {
             var ButtonAnimation = new DoubleAnimation();
             ButtonAnimation.From = 1.0;
             ButtonAnimation.To = 0.0;
             ButtonAnimation.Duration = TimeSpan.FromSeconds(0.2);
-            ButtonAnimation.Completed += close_Completed3;
+            ButtonAnimation.Completed += windowFade_Completed;
             Application.Current.MainWindow.BeginAnimation(Window.OpacityProperty, ButtonAnimation);
         }
 
-        private void close_Completed3 (object sender, EventArgs e)
+        private void windowFade_Completed (object sender, EventArgs e)
         {
             // Runs only after the window fade has finished, so the window is already transparent
             // when the application ends.

@@ -40,7 +40,7 @@ namespace solnovel
             ButtonAnimation.From = 1;
             ButtonAnimation.To = 0;
             ButtonAnimation.Duration = TimeSpan.FromSeconds(0.15);
-            ButtonAnimation.Completed += ButtonAnimation_Completed;
+            ButtonAnimation.Completed += pageFade_Completed;
             this.BeginAnimation(UIElement.OpacityProperty, ButtonAnimation);
         }
 
@@ -48,16 +48,17 @@ namespace solnovel
         /// Hidden takes the page out of drawing. Its opacity is still held at 0 by the finished
         /// fade, so setting Visibility back alone would not make it appear.
         /// </summary>
-        private void ButtonAnimation_Completed(object sender, EventArgs e)
+        private void pageFade_Completed(object sender, EventArgs e)
         {
             this.Visibility = Visibility.Hidden;
         }
 
         /// <summary>
         /// Starts the exit sequence from the button inside h1 by fading contentgrid out over 0.15
-        /// seconds. The steps then run Ba_Completed, anim4_Completed, load_Completed,
-        /// close_Completed, close23 and close_Completed3. That takes about 1.5 seconds in all: 0.15
-        /// + 0.1 + 0.25 + 0.4 + 0.4 + 0.2.
+        /// seconds. The steps then run contentFade_Completed, cardShrink_Completed,
+        /// loaderFadeIn_Completed, barFill_Completed, iconShrink_Completed and
+        /// windowFade_Completed. That takes about 1.5 seconds in all: 0.15 + 0.1 + 0.25 + 0.4 + 0.4
+        /// + 0.2.
         /// </summary>
         private void load(object sender, RoutedEventArgs e)
         {
@@ -65,11 +66,11 @@ namespace solnovel
             ButtonAnimation.From = 1;
             ButtonAnimation.To = 0;
             ButtonAnimation.Duration = TimeSpan.FromSeconds(0.15);
-            ButtonAnimation.Completed += Ba_Completed;
+            ButtonAnimation.Completed += contentFade_Completed;
             contentgrid.BeginAnimation(UIElement.OpacityProperty, ButtonAnimation);
         }
 
-        private void Ba_Completed(object sender, EventArgs e)
+        private void contentFade_Completed(object sender, EventArgs e)
         {
             // The finished fade holds contentgrid at opacity 0, but an element at opacity 0 still
             // takes clicks in WPF. Shifting contentgrid and the cl button 1000 units to the left
@@ -100,11 +101,11 @@ namespace solnovel
             ANIM4.Duration = TimeSpan.FromSeconds(0.1);
             // Only the a2 width animation carries the next step. All four shrink animations last
             // 0.1 seconds, so they finish together.
-            ANIM4.Completed += anim4_Completed;
+            ANIM4.Completed += cardShrink_Completed;
             a2.BeginAnimation(WidthProperty, ANIM4);
             // n1 grows from 20 by 20 to 50 by 50 over 0.2 seconds, twice as long as the shrink. It
-            // is therefore still growing for about 0.1 seconds after anim4_Completed begins fading
-            // n1 to n4 in.
+            // is therefore still growing for about 0.1 seconds after cardShrink_Completed begins
+            // fading n1 to n4 in.
             DoubleAnimation ANIM5 = new DoubleAnimation();
             ANIM5.From = 20;
             ANIM5.To = 50;
@@ -121,9 +122,9 @@ namespace solnovel
         /// <summary>
         /// Fades n1, n2, n3 and n4 from 0 to 1 over 0.25 seconds. From = 0 makes each start
         /// invisible, whatever its opacity in the markup. Every clock carries its timeline's
-        /// Completed handler, so only n4's copy gets it and load_Completed runs once.
+        /// Completed handler, so only n4's copy gets it and loaderFadeIn_Completed runs once.
         /// </summary>
-        private void anim4_Completed(object sender, EventArgs e)
+        private void cardShrink_Completed(object sender, EventArgs e)
         {
             DoubleAnimation ANIM10 = new DoubleAnimation();
             ANIM10.From = 0;
@@ -133,29 +134,29 @@ namespace solnovel
             n2.BeginAnimation(OpacityProperty, ANIM10);
             n3.BeginAnimation(OpacityProperty, ANIM10);
             DoubleAnimation ANIM11 = ANIM10.Clone();
-            ANIM11.Completed += load_Completed;
+            ANIM11.Completed += loaderFadeIn_Completed;
             n4.BeginAnimation(OpacityProperty, ANIM11);
         }
 
         /// <summary>
         /// Grows n4 from width 0 to 250 over 0.4 seconds. From = 0 resets n4 to zero width first,
-        /// and the end of this animation leads on to close_Completed.
+        /// and the end of this animation leads on to barFill_Completed.
         /// </summary>
-        private void load_Completed(object sender, EventArgs e)
+        private void loaderFadeIn_Completed(object sender, EventArgs e)
         {
             DoubleAnimation ANIM1 = new DoubleAnimation();
             ANIM1.From = 0;
             ANIM1.To = 250;
-            ANIM1.Completed += close_Completed;
+            ANIM1.Completed += barFill_Completed;
             ANIM1.Duration = TimeSpan.FromSeconds(0.4);
             n4.BeginAnimation(WidthProperty, ANIM1);
         }
 
         /// <summary>
-        /// Shrinks n1 from the 50 by 50 it reached in Ba_Completed down to 44 by 44 over 0.4
-        /// seconds. From = 50 matches that earlier end value, so n1 does not jump.
+        /// Shrinks n1 from the 50 by 50 it reached in contentFade_Completed down to 44 by 44 over
+        /// 0.4 seconds. From = 50 matches that earlier end value, so n1 does not jump.
         /// </summary>
-        private void close_Completed(object sender, EventArgs e)
+        private void barFill_Completed(object sender, EventArgs e)
         {
             DoubleAnimation ANIM1 = new DoubleAnimation();
             ANIM1.From = 50;
@@ -167,7 +168,7 @@ namespace solnovel
             ANIM2.To = 44;
             // Both n1 animations last 0.4 seconds, so hanging the next step on the width alone
             // still waits for the height.
-            ANIM2.Completed += close23;
+            ANIM2.Completed += iconShrink_Completed;
             ANIM2.Duration = TimeSpan.FromSeconds(0.4);
             n1.BeginAnimation(WidthProperty, ANIM2);
         }
@@ -176,13 +177,13 @@ namespace solnovel
         /// Fades Application.Current.MainWindow, not this page, from 1 to 0 over 0.2 seconds. A
         /// null MainWindow would throw here.
         /// </summary>
-        private void close23(object sender, EventArgs e)
+        private void iconShrink_Completed(object sender, EventArgs e)
         {
             DoubleAnimation ANIM = new DoubleAnimation();
             ANIM.From = 1;
             ANIM.To = 0;
             ANIM.Duration = TimeSpan.FromSeconds(0.2);
-            ANIM.Completed += close_Completed3;
+            ANIM.Completed += windowFade_Completed;
             Application.Current.MainWindow.BeginAnimation(OpacityProperty, ANIM);
         }
 
@@ -190,7 +191,7 @@ namespace solnovel
         /// Called from the window fade's Completed event, so the application ends only after the
         /// window is fully faded.
         /// </summary>
-        private void close_Completed3(object sender, EventArgs e)
+        private void windowFade_Completed(object sender, EventArgs e)
         {
             Application.Current.Shutdown();
         }
