@@ -31,7 +31,7 @@ namespace solnovel
             anim.To = 400; 
             anim.BeginTime = TimeSpan.FromSeconds(1.5); 
             anim.Duration = TimeSpan.FromSeconds(0.15);
-            MainWind.BeginAnimation(HeightProperty, anim);
+            PanelRect.BeginAnimation(HeightProperty, anim);
 
             var anim2 = new DoubleAnimation();
             anim2.To = 500;
@@ -39,8 +39,8 @@ namespace solnovel
             anim2.Duration = TimeSpan.FromSeconds(0.15);
             // Only width signals completion; both animations share the same timing, so each ends
             // at 1.65 seconds.
-            anim2.Completed += anim_Completed;
-            MainWind.BeginAnimation(WidthProperty, anim2);
+            anim2.Completed += grow_Completed;
+            PanelRect.BeginAnimation(WidthProperty, anim2);
 
             var anim3 = new DoubleAnimation();
             anim3.To = 0;
@@ -50,14 +50,14 @@ namespace solnovel
             anim3.Duration = TimeSpan.FromSeconds(0.15);
             FadeRect.BeginAnimation(OpacityProperty, anim3);
         }
-        private void anim_Completed(object sender, EventArgs e)
+        private void grow_Completed(object sender, EventArgs e)
         {
             MainFrame.Content = new Page1();
 
             var anim = new DoubleAnimation();
             anim.From = 0; 
             anim.To = 1;
-            anim.BeginTime = TimeSpan.FromSeconds(0f);
+            anim.BeginTime = TimeSpan.FromSeconds(0);
             anim.Duration = TimeSpan.FromSeconds(0.15);
             MainFrame.BeginAnimation(OpacityProperty, anim);
         }
