@@ -67,30 +67,30 @@ namespace solnovel
             contentgrid.Margin = new Thickness(-1000, 0, 0, 0);
             cl.Margin = new Thickness(-1000, 0, 0, 0);
             // The inner card a3 shrinks from 348×448 to 208×310 in 0.1 s.
-            var taller = new DoubleAnimation()
+            var innerHeight = new DoubleAnimation()
             {
                 From = 348,
                 To = 208,
                 Duration = TimeSpan.FromSeconds(0.1)
             };
-            a3.BeginAnimation(HeightProperty, taller);
+            a3.BeginAnimation(HeightProperty, innerHeight);
             // a2 shrinks from 350×450 to 210×312, always staying 2 px larger than a3. Because both
             // are centered, this keeps the 1 px a2 rim around a3 during the whole resize.
-            var bruh = new DoubleAnimation()
+            var outerHeight = new DoubleAnimation()
             {
                 From = 350,
                 To = 210,
                 Duration = TimeSpan.FromSeconds(0.1)
             };
-            a2.BeginAnimation(HeightProperty, bruh);
-            var taller2 = new DoubleAnimation()
+            a2.BeginAnimation(HeightProperty, outerHeight);
+            var innerWidth = new DoubleAnimation()
             {
                 From = 448,
                 To = 310,
                 Duration = TimeSpan.FromSeconds(0.1)
             };
-            a3.BeginAnimation(WidthProperty, taller2);
-            var bruh2 = new DoubleAnimation()
+            a3.BeginAnimation(WidthProperty, innerWidth);
+            var outerWidth = new DoubleAnimation()
             {
                 From = 450,
                 To = 312,
@@ -98,9 +98,9 @@ namespace solnovel
             };
             // All four card animations last 0.1 s, so hooking only this one is enough to start the
             // next step once the card has its final size.
-            bruh2.Completed += cardShrink_Completed;
-            a2.BeginAnimation(WidthProperty, bruh2);
-            var load = new DoubleAnimation()
+            outerWidth.Completed += cardShrink_Completed;
+            a2.BeginAnimation(WidthProperty, outerWidth);
+            var iconHeight = new DoubleAnimation()
             {
                 From = 20,
                 To = 50,
@@ -108,14 +108,14 @@ namespace solnovel
             };
             // n1 is still at opacity 0 here. Its 0.2 s grow from 20 to 50 outlasts the 0.1 s card
             // resize, so n1 is still growing when it starts to appear.
-            n1.BeginAnimation(HeightProperty, load);
-            var load2 = new DoubleAnimation()
+            n1.BeginAnimation(HeightProperty, iconHeight);
+            var iconWidth = new DoubleAnimation()
             {
                 From = 20,
                 To = 50,
                 Duration = TimeSpan.FromSeconds(0.2)
             };
-            n1.BeginAnimation(WidthProperty, load2);
+            n1.BeginAnimation(WidthProperty, iconWidth);
         }
         /// <summary>
         /// Second load step: n1, the Loading label n2, the track n3 and the bar n4 fade in together
@@ -123,7 +123,7 @@ namespace solnovel
         /// </summary>
         private void cardShrink_Completed(object sender, EventArgs e)
         {
-            var ummm = new DoubleAnimation()
+            var fadeIn = new DoubleAnimation()
             {
                 From = 0,
                 To = 1,
@@ -131,12 +131,12 @@ namespace solnovel
             };
             // Each BeginAnimation makes its own clock, and every clock carries the timeline's
             // Completed handler, so only n4's copy gets it and loaderFadeIn_Completed runs once.
-            n1.BeginAnimation(OpacityProperty, ummm);
-            n2.BeginAnimation(OpacityProperty, ummm);
-            n3.BeginAnimation(OpacityProperty, ummm);
-            var ummm2 = ummm.Clone();
-            ummm2.Completed += loaderFadeIn_Completed;
-            n4.BeginAnimation(OpacityProperty, ummm2);
+            n1.BeginAnimation(OpacityProperty, fadeIn);
+            n2.BeginAnimation(OpacityProperty, fadeIn);
+            n3.BeginAnimation(OpacityProperty, fadeIn);
+            var barFadeIn = fadeIn.Clone();
+            barFadeIn.Completed += loaderFadeIn_Completed;
+            n4.BeginAnimation(OpacityProperty, barFadeIn);
         }
         /// <summary>
         /// Third step: n4 grows from 0 to 250 px over 0.4 s. The end value matches the 250 px width
@@ -144,27 +144,27 @@ namespace solnovel
         /// </summary>
         private void loaderFadeIn_Completed(object sender, EventArgs e)
         {
-            var hmh = new DoubleAnimation()
+            var fill = new DoubleAnimation()
             {
                 From = 0,
                 To = 250,
                 Duration = TimeSpan.FromSeconds(0.4)
             };
-            hmh.Completed += barFill_Completed;
-            n4.BeginAnimation(WidthProperty, hmh);
+            fill.Completed += barFill_Completed;
+            n4.BeginAnimation(WidthProperty, fill);
         }
         private void barFill_Completed(object sender, EventArgs e)
         {
             // Fourth step: n1 shrinks from 50 (the value held by the earlier grow) to 44 over 0.4
             // s.
-            var hmh3 = new DoubleAnimation()
+            var shrinkHeight = new DoubleAnimation()
             {
                 From = 50,
                 To = 44,
                 Duration = TimeSpan.FromSeconds(0.4)
             };
-            n1.BeginAnimation(HeightProperty, hmh3);
-            var hmh2 = new DoubleAnimation()
+            n1.BeginAnimation(HeightProperty, shrinkHeight);
+            var shrinkWidth = new DoubleAnimation()
             {
                 From = 50,
                 To = 44,
@@ -172,22 +172,22 @@ namespace solnovel
             };
             // Only the width animation continues the chain; both dimensions share the same 0.4 s
             // duration.
-            hmh2.Completed += iconShrink_Completed;
-            n1.BeginAnimation(WidthProperty, hmh2);
+            shrinkWidth.Completed += iconShrink_Completed;
+            n1.BeginAnimation(WidthProperty, shrinkWidth);
         }
 
         private void iconShrink_Completed(object sender, EventArgs e)
         {
-            var hmh3 = new DoubleAnimation()
+            var windowFade = new DoubleAnimation()
             {
                 From = 1,
                 To = 0,
                 Duration = TimeSpan.FromSeconds(0.2)
             };
-            hmh3.Completed += windowFade_Completed;
+            windowFade.Completed += windowFade_Completed;
             // This fades the application's main window, not this Page, so the whole window
             // vanishes before exit.
-            App.Current.MainWindow.BeginAnimation(OpacityProperty, hmh3);
+            App.Current.MainWindow.BeginAnimation(OpacityProperty, windowFade);
         }
         private void windowFade_Completed(object sender, EventArgs e)
         {
@@ -200,59 +200,59 @@ namespace solnovel
         /// </summary>
         private void settings(object sender, RoutedEventArgs e)
         {
-            var bbb = new DoubleAnimation()
+            var show = new DoubleAnimation()
             {
                 From = 0,
                 To = 1,
                 Duration = TimeSpan.FromSeconds(0),
             };
             // A second BeginAnimation on the same property replaces this one, so the fade that can
-            // be seen is bbb2's 0.2 s ramp from 0 to 1.
-            aggg2.BeginAnimation(OpacityProperty, bbb);
-            var h30 = new ThicknessAnimation()
+            // be seen is fadeIn's 0.2 s ramp from 0 to 1.
+            aggg2.BeginAnimation(OpacityProperty, show);
+            var closeMove = new ThicknessAnimation()
             {
                 To = new Thickness(319, 323, 0, 0),
                 Duration = TimeSpan.FromSeconds(0),
             };
             // One ThicknessAnimation instance moves both the glyph and the button, so the two stay
             // aligned.
-            aggg2.BeginAnimation(MarginProperty, h30);
-            h3.BeginAnimation(MarginProperty, h30);
+            aggg2.BeginAnimation(MarginProperty, closeMove);
+            h3.BeginAnimation(MarginProperty, closeMove);
 
-            var bbb2 = new DoubleAnimation()
+            var fadeIn = new DoubleAnimation()
             {
                 From = 0,
                 To = 1,
                 Duration = TimeSpan.FromSeconds(0.2),
             };
-            aggg2.BeginAnimation(OpacityProperty, bbb2);
-            aho.BeginAnimation(OpacityProperty, bbb2);
+            aggg2.BeginAnimation(OpacityProperty, fadeIn);
+            aho.BeginAnimation(OpacityProperty, fadeIn);
 
-            var b22 = new DoubleAnimation()
+            var dim = new DoubleAnimation()
             {
                 To = 0.3,
                 Duration = TimeSpan.FromSeconds(0.2),
             };
             // With no From, the fade starts at h1's current opacity and ends at 0.3, so a repeated
             // click does not flash the Load button.
-            h1.BeginAnimation(OpacityProperty, b22);
+            h1.BeginAnimation(OpacityProperty, dim);
 
-            var buuu = new ThicknessAnimation()
+            var gearMove = new ThicknessAnimation()
             {
                 To = new Thickness(283, 323, 0, 0),
                 Duration = TimeSpan.FromSeconds(0),
             };
-            aggg.BeginAnimation(MarginProperty, buuu);
-            h2.BeginAnimation(MarginProperty, buuu);
+            aggg.BeginAnimation(MarginProperty, gearMove);
+            h2.BeginAnimation(MarginProperty, gearMove);
 
-            var butt2 = new ThicknessAnimation()
+            var menuMove = new ThicknessAnimation()
             {
                 To = new Thickness(352, 304, 0, 0),
                 Duration = TimeSpan.FromSeconds(0),
             };
             // aho rests at left 652, its XAML start position, and a zero-duration animation snaps
             // it to 352,304, just above the gear row.
-            aho.BeginAnimation(MarginProperty, butt2);
+            aho.BeginAnimation(MarginProperty, menuMove);
             var blur2 = new DoubleAnimation()
             {
                 To = 40,
@@ -415,12 +415,12 @@ namespace solnovel
             a14.Content = "01.01.2024 02:39";
             a16.Content = "Lifetime";
             a18.Content = "Just Now";
-            var strawberry = new ThicknessAnimation()
+            var rise = new ThicknessAnimation()
             {
                 To = new Thickness(0, 0, 0, 0),
                 Duration = TimeSpan.FromSeconds(0.15)
             };
-            info.BeginAnimation(MarginProperty, strawberry);
+            info.BeginAnimation(MarginProperty, rise);
             var opac = new DoubleAnimation()
             {
                 To = 1,
@@ -428,20 +428,20 @@ namespace solnovel
             };
             info.BeginAnimation(OpacityProperty, opac);
 
-            var swag = new DoubleAnimation()
+            var releaseOpacity = new DoubleAnimation()
             {
                 To = 0.8,
                 Duration = TimeSpan.FromSeconds(0.15)
             };
             // Opacity 0.8 marks the selected entry and 0.5 the other one, so Release is
             // highlighted. nightly_load reverses the pair.
-            but11.BeginAnimation(OpacityProperty, swag);
-            var swag2 = new DoubleAnimation()
+            but11.BeginAnimation(OpacityProperty, releaseOpacity);
+            var nightlyOpacity = new DoubleAnimation()
             {
                 To = 0.5,
                 Duration = TimeSpan.FromSeconds(0.15)
             };
-            but22.BeginAnimation(OpacityProperty, swag2);
+            but22.BeginAnimation(OpacityProperty, nightlyOpacity);
         }
         /// <summary>
         /// Mirrors release step for step; only the Completed target differs, nightly_load instead
@@ -527,12 +527,12 @@ namespace solnovel
             a14.Content = "09.01.2024 17:50";
             a16.Content = "Lifetime";
             a18.Content = "40 minutes ago";
-            var butter = new ThicknessAnimation()
+            var rise = new ThicknessAnimation()
             {
                 To = new Thickness(0, 0, 0, 0),
                 Duration = TimeSpan.FromSeconds(0.15)
             };
-            info.BeginAnimation(MarginProperty, butter);
+            info.BeginAnimation(MarginProperty, rise);
             var opac = new DoubleAnimation()
             {
                 To = 1,
@@ -542,18 +542,18 @@ namespace solnovel
 
             // Release is dimmed to 0.5 and Nightly raised to 0.8, which marks Nightly as selected
             // in the menu.
-            var swag = new DoubleAnimation()
+            var releaseOpacity = new DoubleAnimation()
             {
                 To = 0.5,
                 Duration = TimeSpan.FromSeconds(0.15)
             };
-            but11.BeginAnimation(OpacityProperty, swag);
-            var swag2 = new DoubleAnimation()
+            but11.BeginAnimation(OpacityProperty, releaseOpacity);
+            var nightlyOpacity = new DoubleAnimation()
             {
                 To = 0.8,
                 Duration = TimeSpan.FromSeconds(0.15)
             };
-            but22.BeginAnimation(OpacityProperty, swag2);
+            but22.BeginAnimation(OpacityProperty, nightlyOpacity);
         }
     }
 }
