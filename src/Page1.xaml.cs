@@ -268,15 +268,15 @@ namespace solnovel
         /// </summary>
         private void settings2(object sender, RoutedEventArgs e)
         {
-            var butt = new ThicknessAnimation()
+            var closeMove = new ThicknessAnimation()
             {
                 To = new Thickness(355, 323, 0, 0),
                 Duration = TimeSpan.FromSeconds(0.1),
             };
-            aggg2.BeginAnimation(MarginProperty, butt);
-            h3.BeginAnimation(MarginProperty, butt);
+            aggg2.BeginAnimation(MarginProperty, closeMove);
+            h3.BeginAnimation(MarginProperty, closeMove);
 
-            var butt3 = new DoubleAnimation()
+            var fadeOut = new DoubleAnimation()
             {
                 From = 1,
                 To = 0,
@@ -284,10 +284,10 @@ namespace solnovel
             };
             // The 0.05 s fade hides aggg2 and aho almost at once, before their slower margin moves
             // finish.
-            aggg2.BeginAnimation(OpacityProperty, butt3);
-            aho.BeginAnimation(OpacityProperty, butt3);
+            aggg2.BeginAnimation(OpacityProperty, fadeOut);
+            aho.BeginAnimation(OpacityProperty, fadeOut);
 
-            var butt4 = new DoubleAnimation()
+            var gearFadeIn = new DoubleAnimation()
             {
                 From = 0,
                 To = 1,
@@ -295,14 +295,14 @@ namespace solnovel
             };
             // From = 0 restarts the gear's fade from invisible even though it was visible at 283
             // while the menu was open.
-            aggg.BeginAnimation(OpacityProperty, butt4);
+            aggg.BeginAnimation(OpacityProperty, gearFadeIn);
 
-            var butt5 = new DoubleAnimation()
+            var undim = new DoubleAnimation()
             {
                 To = 1,
                 Duration = TimeSpan.FromSeconds(0.2),
             };
-            h1.BeginAnimation(OpacityProperty, butt5);
+            h1.BeginAnimation(OpacityProperty, undim);
 
             var blur2 = new DoubleAnimation()
             {
@@ -311,22 +311,22 @@ namespace solnovel
             };
             h0.BeginAnimation(BlurEffect.RadiusProperty, blur2);
 
-            var bu = new ThicknessAnimation()
+            var gearMove = new ThicknessAnimation()
             {
                 To = new Thickness(319, 323, 0, 0),
                 Duration = TimeSpan.FromSeconds(0.1),
             };
-            aggg.BeginAnimation(MarginProperty, bu);
-            h2.BeginAnimation(MarginProperty, bu);
+            aggg.BeginAnimation(MarginProperty, gearMove);
+            h2.BeginAnimation(MarginProperty, gearMove);
 
-            var but2 = new ThicknessAnimation()
+            var menuMove = new ThicknessAnimation()
             {
                 To = new Thickness(652, 304, 0, 0),
                 Duration = TimeSpan.FromSeconds(1),
             };
             // aho takes 1 s to slide back to 652, but it has been invisible since 0.05 s, so the
             // slide cannot be seen.
-            aho.BeginAnimation(MarginProperty, but2);
+            aho.BeginAnimation(MarginProperty, menuMove);
         }
         /// <summary>
         /// Selects the release branch. It repeats settings2's close steps, then refreshes the info
@@ -334,37 +334,37 @@ namespace solnovel
         /// </summary>
         private void release(object sender, RoutedEventArgs e)
         {
-            var butt = new ThicknessAnimation()
+            var closeMove = new ThicknessAnimation()
             {
                 To = new Thickness(355, 323, 0, 0),
                 Duration = TimeSpan.FromSeconds(0.1),
             };
-            aggg2.BeginAnimation(MarginProperty, butt);
-            h3.BeginAnimation(MarginProperty, butt);
+            aggg2.BeginAnimation(MarginProperty, closeMove);
+            h3.BeginAnimation(MarginProperty, closeMove);
 
-            var butt3 = new DoubleAnimation()
+            var fadeOut = new DoubleAnimation()
             {
                 From = 1,
                 To = 0,
                 Duration = TimeSpan.FromSeconds(0.05),
             };
-            aggg2.BeginAnimation(OpacityProperty, butt3);
-            aho.BeginAnimation(OpacityProperty, butt3);
+            aggg2.BeginAnimation(OpacityProperty, fadeOut);
+            aho.BeginAnimation(OpacityProperty, fadeOut);
 
-            var butt4 = new DoubleAnimation()
+            var gearFadeIn = new DoubleAnimation()
             {
                 From = 0,
                 To = 1,
                 Duration = TimeSpan.FromSeconds(0.2),
             };
-            aggg.BeginAnimation(OpacityProperty, butt4);
+            aggg.BeginAnimation(OpacityProperty, gearFadeIn);
 
-            var butt5 = new DoubleAnimation()
+            var undim = new DoubleAnimation()
             {
                 To = 1,
                 Duration = TimeSpan.FromSeconds(0.2),
             };
-            h1.BeginAnimation(OpacityProperty, butt5);
+            h1.BeginAnimation(OpacityProperty, undim);
 
             var blur2 = new DoubleAnimation()
             {
@@ -373,31 +373,31 @@ namespace solnovel
             };
             h0.BeginAnimation(BlurEffect.RadiusProperty, blur2);
 
-            var bu = new ThicknessAnimation()
+            var gearMove = new ThicknessAnimation()
             {
                 To = new Thickness(319, 323, 0, 0),
                 Duration = TimeSpan.FromSeconds(0.1),
             };
-            aggg.BeginAnimation(MarginProperty, bu);
-            h2.BeginAnimation(MarginProperty, bu);
+            aggg.BeginAnimation(MarginProperty, gearMove);
+            h2.BeginAnimation(MarginProperty, gearMove);
 
-            var but2 = new ThicknessAnimation()
+            var menuMove = new ThicknessAnimation()
             {
                 To = new Thickness(652, 304, 0, 0),
                 Duration = TimeSpan.FromSeconds(1),
             };
-            aho.BeginAnimation(MarginProperty, but2);
+            aho.BeginAnimation(MarginProperty, menuMove);
 
             // info drops 10 px over 0.15 s while fading out over 0.1 s. Only the longer margin
             // animation triggers release_load, so the texts change after info is already
             // invisible.
-            var thinkon = new ThicknessAnimation()
+            var drop = new ThicknessAnimation()
             {
                 To = new Thickness(0,10,0,0),
                 Duration = TimeSpan.FromSeconds(0.15)
             };
-            thinkon.Completed += release_load;
-            info.BeginAnimation(MarginProperty, thinkon);
+            drop.Completed += release_load;
+            info.BeginAnimation(MarginProperty, drop);
             var opac = new DoubleAnimation()
             {
                 To = 0,
@@ -449,37 +449,37 @@ namespace solnovel
         /// </summary>
         private void nightly(object sender, RoutedEventArgs e)
         {
-            var butt = new ThicknessAnimation()
+            var closeMove = new ThicknessAnimation()
             {
                 To = new Thickness(355, 323, 0, 0),
                 Duration = TimeSpan.FromSeconds(0.1),
             };
-            aggg2.BeginAnimation(MarginProperty, butt);
-            h3.BeginAnimation(MarginProperty, butt);
+            aggg2.BeginAnimation(MarginProperty, closeMove);
+            h3.BeginAnimation(MarginProperty, closeMove);
 
-            var butt3 = new DoubleAnimation()
+            var fadeOut = new DoubleAnimation()
             {
                 From = 1,
                 To = 0,
                 Duration = TimeSpan.FromSeconds(0.05),
             };
-            aggg2.BeginAnimation(OpacityProperty, butt3);
-            aho.BeginAnimation(OpacityProperty, butt3);
+            aggg2.BeginAnimation(OpacityProperty, fadeOut);
+            aho.BeginAnimation(OpacityProperty, fadeOut);
 
-            var butt4 = new DoubleAnimation()
+            var gearFadeIn = new DoubleAnimation()
             {
                 From = 0,
                 To = 1,
                 Duration = TimeSpan.FromSeconds(0.2),
             };
-            aggg.BeginAnimation(OpacityProperty, butt4);
+            aggg.BeginAnimation(OpacityProperty, gearFadeIn);
 
-            var butt5 = new DoubleAnimation()
+            var undim = new DoubleAnimation()
             {
                 To = 1,
                 Duration = TimeSpan.FromSeconds(0.2),
             };
-            h1.BeginAnimation(OpacityProperty, butt5);
+            h1.BeginAnimation(OpacityProperty, undim);
 
             var blur2 = new DoubleAnimation()
             {
@@ -488,28 +488,28 @@ namespace solnovel
             };
             h0.BeginAnimation(BlurEffect.RadiusProperty, blur2);
 
-            var bu = new ThicknessAnimation()
+            var gearMove = new ThicknessAnimation()
             {
                 To = new Thickness(319, 323, 0, 0),
                 Duration = TimeSpan.FromSeconds(0.1),
             };
-            aggg.BeginAnimation(MarginProperty, bu);
-            h2.BeginAnimation(MarginProperty, bu);
+            aggg.BeginAnimation(MarginProperty, gearMove);
+            h2.BeginAnimation(MarginProperty, gearMove);
 
-            var but2 = new ThicknessAnimation()
+            var menuMove = new ThicknessAnimation()
             {
                 To = new Thickness(652, 304, 0, 0),
                 Duration = TimeSpan.FromSeconds(1),
             };
-            aho.BeginAnimation(MarginProperty, but2);
+            aho.BeginAnimation(MarginProperty, menuMove);
 
-            var thinkon = new ThicknessAnimation()
+            var drop = new ThicknessAnimation()
             {
                 To = new Thickness(0, 10, 0, 0),
                 Duration = TimeSpan.FromSeconds(0.15)
             };
-            thinkon.Completed += nightly_load;
-            info.BeginAnimation(MarginProperty, thinkon);
+            drop.Completed += nightly_load;
+            info.BeginAnimation(MarginProperty, drop);
             var opac = new DoubleAnimation()
             {
                 To = 0,
