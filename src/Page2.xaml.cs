@@ -384,8 +384,7 @@ namespace solnovel
         /// </summary>
         private void release_load(object sender, EventArgs e)
         {
-            // Only a12, a14, a16 and a18 in info change; the shown code never sets a11, a13, a15
-            // or a17.
+            // Only a12, a14, a16 and a18 in info change; nothing sets a11, a13, a15 or a17.
             a12.Content = "Release v3.2";
             a14.Content = "01.01.2024 02:39";
             a16.Content = "22.10 2024";
